@@ -1,0 +1,58 @@
+using System.Collections.Generic;
+using System.Drawing;
+using System.Reflection;
+using System.Windows.Forms;
+using CurveEditor;
+
+namespace CurveEditor.Tests
+{
+    // Drives a real ui_curveForm through its own (private) handlers and fields.
+    public class FormDriver
+    {
+        const BindingFlags All = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+        public readonly ui_curveForm Form = new ui_curveForm();
+
+        public T Get<T>(string name) { return (T)typeof(ui_curveForm).GetField(name, All).GetValue(Form); }
+        public void Set(string name, object value) { typeof(ui_curveForm).GetField(name, All).SetValue(Form, value); }
+        public void Call(string handler, params object[] args) { typeof(ui_curveForm).GetMethod(handler, All).Invoke(Form, args); }
+
+        public void Mouse(string handler, MouseButtons button, float x, float y)
+        {
+            Call(handler, null, new MouseEventArgs(button, 1, (int)x, (int)y, 0));
+        }
+        public void Click(params PointF[] points)
+        {
+            foreach (PointF p in points) Mouse("ui_drawarea_MouseDown", MouseButtons.Left, p.X, p.Y);
+        }
+
+        // Runs the Paint handler and returns the curve it computed
+        public List<PointF> Paint()
+        {
+            using (Bitmap target = new Bitmap(10, 10))
+            using (Graphics g = Graphics.FromImage(target))
+                Call("ui_drawarea_Paint", null, new PaintEventArgs(g, Rectangle.Empty));
+            return Get<List<PointF>>("curvePoints");
+        }
+
+        public void Tab(int index)
+        {
+            TabControl tabs = Get<TabControl>("ui_projectTabs");
+            tabs.SelectedIndex = index;
+            Call("ui_projectTabs_Click", null, System.EventArgs.Empty);
+        }
+        // ticks a radio button, toggles a check box
+        public void Check(string box)
+        {
+            object control = Get<object>(box);
+            if (control is CheckBox) ((CheckBox)control).Checked = !((CheckBox)control).Checked;
+            else ((RadioButton)control).Checked = true;
+        }
+        public void Slide(string slider, int value)
+        {
+            TrackBar bar = Get<TrackBar>(slider);
+            bar.Value = value;
+            Call(slider + "_Scroll", null, System.EventArgs.Empty);
+        }
+        public string Notice { get { return Get<Label>("ui_noticeLabel").Text; } }
+    }
+}
