@@ -542,7 +542,7 @@ namespace CurveEditor
                 ui_frequencySlider.Maximum = currentDetail[1]; // max freq must be based upon d+# of points, currentDetail can help here
                 ui_frequencySlider.Minimum = 1;
                 ui_frequencySlider.TickFrequency = (ui_frequencySlider.Maximum - ui_frequencySlider.Minimum) / 10;
-                if (ui_frequencySlider.Value > ui_frequencySlider.Maximum) ui_frequencySlider.Value = ui_frequencySlider.Maximum; // bounds the value to the max (prevents the scrollbar system from going beyond max - breaks label)
+                if (ui_frequencySlider.Value > ui_frequencySlider.Maximum) frequency = ui_frequencySlider.Value = ui_frequencySlider.Maximum; // bounds the value to the max (prevents the scrollbar system from going beyond max - breaks label)
                 else if (frequency > ui_frequencySlider.Maximum)
                 {
                     frequency = ui_frequencySlider.Maximum;
@@ -568,7 +568,7 @@ namespace CurveEditor
                 ui_deBoorTValueSlider.Minimum = 0;
                 ui_deBoorTValueSlider.Maximum = 1;
                 ui_deBoorTValueSlider.TickFrequency = 1;
-                ui_deBoorTValueSlider.Value = 0;
+                tValueDeBoor = ui_deBoorTValueSlider.Value = 0; // t follows the slider back to its start
                 ui_deBoorTValueLabel.Enabled = false;
                 ui_deBoorTValueLabel.Text = "t = ";
             }
@@ -691,7 +691,7 @@ namespace CurveEditor
 
                 PrintKnotSequence();
             }
-            
+            if (currentTab != 2) HandleNoticeLabel(); // the knot sequence is only noticed on project 3
         }
         private void PrintKnotSequence()
         {
@@ -1230,7 +1230,7 @@ namespace CurveEditor
             if (loopStart <= d) return;
             int loopIndexAmt = loopStart - d;
             
-            int loopQuantity = loopIndexAmt * currentDetail[2];
+            int loopQuantity = (int)Math.Round((knotSequence[N - d] - knotSequence[d]) * currentDetail[2]); // spans the knot domain, as the t slider does
             for (int i = 0; i < loopQuantity; i++)
             {
                 double t = knotSequence[d] + (double)i/(double)currentDetail[2];
@@ -1244,7 +1244,7 @@ namespace CurveEditor
             int i = 0;
             while (knotSequence[i] <= t) i++;
             int j = i - 1;
-            if (j >= baseList.Count) return new PointF(0, 0);
+            if (j >= baseList.Count || j < d) return new PointF(0, 0);
 
             // Add base points to list
             for (int r = j - d; r <= j; r++)
