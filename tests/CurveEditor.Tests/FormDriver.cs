@@ -3,6 +3,10 @@ using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using CurveEditor;
+using Xunit;
+
+// Windows Forms under Mono is not thread safe: one form at a time
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace CurveEditor.Tests
 {
@@ -54,5 +58,19 @@ namespace CurveEditor.Tests
             Call(slider + "_Scroll", null, System.EventArgs.Empty);
         }
         public string Notice { get { return Get<Label>("ui_noticeLabel").Text; } }
+        public Color Pixel(PointF p) { return Get<Bitmap>("buffer").GetPixel((int)p.X, (int)p.Y); }
+
+        public static readonly PointF[] Points = { new PointF(100, 500), new PointF(200, 150), new PointF(400, 100), new PointF(600, 450), new PointF(550, 600) };
+
+        public static PointF Mid(PointF a, PointF b) { return new PointF((a.X + b.X) / 2, (a.Y + b.Y) / 2); }
+        public static void Near(PointF expected, PointF actual, float tolerance = 0.5f)
+        {
+            Assert.InRange(actual.X, expected.X - tolerance, expected.X + tolerance);
+            Assert.InRange(actual.Y, expected.Y - tolerance, expected.Y + tolerance);
+        }
+        public static bool Like(Color expected, Color actual)
+        {
+            return actual.A > 0 && System.Math.Abs(actual.R - expected.R) + System.Math.Abs(actual.G - expected.G) + System.Math.Abs(actual.B - expected.B) < 60;
+        }
     }
 }
