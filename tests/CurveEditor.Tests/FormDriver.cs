@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
-using CurveEditor;
 using Xunit;
 
 // Windows Forms under Mono is not thread safe: one form at a time
@@ -17,7 +16,6 @@ namespace CurveEditor.Tests
         public readonly ui_curveForm Form = new ui_curveForm();
 
         public T Get<T>(string name) { return (T)typeof(ui_curveForm).GetField(name, All).GetValue(Form); }
-        public void Set(string name, object value) { typeof(ui_curveForm).GetField(name, All).SetValue(Form, value); }
         public void Call(string handler, params object[] args) { typeof(ui_curveForm).GetMethod(handler, All).Invoke(Form, args); }
 
         public void Mouse(string handler, MouseButtons button, float x, float y)
