@@ -644,11 +644,11 @@ namespace CurveEditor
             // 
             // ui_noticeLabel
             // 
-            this.ui_noticeLabel.AutoSize = true;
+            this.ui_noticeLabel.AutoSize = false;
             this.ui_noticeLabel.Location = new System.Drawing.Point(7, 19);
             this.ui_noticeLabel.MaximumSize = new System.Drawing.Size(170, 0);
             this.ui_noticeLabel.Name = "ui_noticeLabel";
-            this.ui_noticeLabel.Size = new System.Drawing.Size(0, 13);
+            this.ui_noticeLabel.Size = new System.Drawing.Size(170, 127);
             this.ui_noticeLabel.TabIndex = 0;
             // 
             // ui_curveForm

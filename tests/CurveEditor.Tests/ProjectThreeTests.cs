@@ -51,6 +51,8 @@ namespace CurveEditor.Tests
             f.Check("ui_customKnotSwitch");
             f.Get<TextBox>("ui_knotSequenceTextbox").Text = "0 1 x";
             Assert.Equal("Your knot sequence failed to parse. Were all your inputs valid?\nUsing sequence:\n{0, 1, 2, 3, 4, 5, 6, 7}", f.Notice);
+            Label label = f.Get<Label>("ui_noticeLabel"); // the whole notice shows
+            Assert.True(label.Height >= TextRenderer.MeasureText(label.Text, label.Font, new Size(label.Width, 0), TextFormatFlags.WordBreak).Height);
             f.Get<TextBox>("ui_knotSequenceTextbox").Text = "0 2 1";
             Assert.Equal("Your knot sequence values were out of order. Make sure they increment upwards.\nUsing sequence:\n{0, 1, 2, 3, 4, 5, 6, 7}", f.Notice);
         }
