@@ -235,8 +235,8 @@ namespace CurveEditor
         {
             d = ui_dSlider.Value;
             ui_dLabel.Text = "d = " + d.ToString();
-            ui_itervalIndiciesLabel.Text = "Interval Indicies = [" + d.ToString() + ", " + N.ToString() + "]";
             HandleN();
+            ui_itervalIndiciesLabel.Text = "Interval Indicies = [" + d.ToString() + ", " + N.ToString() + "]";
             HandleKnotSequence();
             HandleDeBoorT();
             ui_drawarea.Invalidate(); // repaint from buffer
@@ -579,7 +579,7 @@ namespace CurveEditor
                 ui_deBoorTValueSlider.Maximum = (int)(knotSequence[N - d] * currentDetail[2]) - 1;
                 ui_deBoorTValueSlider.TickFrequency = (ui_deBoorTValueSlider.Maximum - ui_deBoorTValueSlider.Minimum) / 10;
                 if (tValueDeBoor < (double)ui_deBoorTValueSlider.Minimum / (double)currentDetail[2]) tValueDeBoor = (double)ui_deBoorTValueSlider.Minimum / (double)currentDetail[2];
-                else if (tValueDeBoor > (double)(ui_deBoorTValueSlider.Maximum-1) / (double)currentDetail[2]) tValueDeBoor = (double)(ui_deBoorTValueSlider.Maximum-1) / (double)currentDetail[2];
+                else if (tValueDeBoor > (double)ui_deBoorTValueSlider.Maximum / (double)currentDetail[2]) tValueDeBoor = (double)ui_deBoorTValueSlider.Maximum / (double)currentDetail[2];
                 ui_deBoorTValueSlider.Value = (int)(tValueDeBoor * currentDetail[2]);
 
                 ui_deBoorTValueLabel.Enabled = true;
@@ -1242,7 +1242,7 @@ namespace CurveEditor
         {
             shellList.Clear();
             int i = 0;
-            while (knotSequence[i] <= t) i++;
+            while (i < knotSequence.Count && knotSequence[i] <= t) i++;
             int j = i - 1;
             if (j >= baseList.Count || j < d) return new PointF(0, 0);
 

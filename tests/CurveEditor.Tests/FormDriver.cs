@@ -36,11 +36,12 @@ namespace CurveEditor.Tests
             return Get<List<PointF>>("curvePoints");
         }
 
+        // selects the tab as a click on it or Ctrl+Tab does
         public void Tab(int index)
         {
             TabControl tabs = Get<TabControl>("ui_projectTabs");
+            System.IntPtr handle = tabs.Handle; // the tabs tell of a change once they have a window
             tabs.SelectedIndex = index;
-            Call("ui_projectTabs_Click", null, System.EventArgs.Empty);
         }
         // ticks a radio button, toggles a check box
         public void Check(string box)

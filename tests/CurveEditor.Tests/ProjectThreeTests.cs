@@ -23,6 +23,7 @@ namespace CurveEditor.Tests
             f.Slide("ui_dSlider", 4);
             Assert.Equal(4, f.Get<int>("d"));
             Assert.Equal(10, f.Get<int>("N"));
+            Assert.Equal("Interval Indicies = [4, 10]", f.Get<Label>("ui_itervalIndiciesLabel").Text);
             f.Check("ui_continuousKnotSwitch");
             Assert.Equal(new double[] { 0, 0, 0, 0, 0, 1, 2, 2, 2, 2, 2 }, f.Get<List<double>>("knotSequence"));
             TrackBar t = f.Get<TrackBar>("ui_deBoorTValueSlider");
@@ -42,6 +43,9 @@ namespace CurveEditor.Tests
             f.Get<TextBox>("ui_knotSequenceTextbox").Text = "0 0 0 0.5";
             Assert.Equal("Using sequence:\n{0, 0, 0, 0.5, 1.5, 2.5, 3.5, 4.5}", f.Notice);
             Assert.Equal(30, f.Paint().Count);
+            f.Check("ui_standardKnotSwitch");
+            f.Slide("ui_levelOfDetailSliderP3", 1); // one t step over [3, 4)
+            Assert.Equal(3, f.Get<TrackBar>("ui_deBoorTValueSlider").Value);
         }
 
         [Fact]
@@ -92,6 +96,9 @@ namespace CurveEditor.Tests
             f.Check("ui_deBoorShellsToggle");
             f.Slide("ui_deBoorTValueSlider", f.Get<TrackBar>("ui_deBoorTValueSlider").Maximum);
             f.Call("ui_clearPointsButton_Click", null, System.EventArgs.Empty);
+            f.Paint();
+            Assert.Empty(f.Get<List<PointF>>("shellPoints"));
+            f.Check("ui_continuousKnotSwitch"); // {0, 0, 0, 0}: t = 0 is at the last knot
             f.Paint();
             Assert.Empty(f.Get<List<PointF>>("shellPoints"));
         }
