@@ -247,7 +247,7 @@ namespace CurveEditor
             this.ui_projectTabs.SelectedIndex = 0;
             this.ui_projectTabs.Size = new System.Drawing.Size(200, 415);
             this.ui_projectTabs.TabIndex = 0;
-            this.ui_projectTabs.SelectedIndexChanged += new System.EventHandler(this.ui_projectTabs_Click);
+            this.ui_projectTabs.SelectedIndexChanged += new System.EventHandler(this.ui_projectTabs_SelectedIndexChanged);
             // 
             // ui_project2Tab
             // 

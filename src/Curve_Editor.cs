@@ -93,7 +93,7 @@ namespace CurveEditor
             ui_offsetOptionBox.Visible = false;
         }
 
-        private void ui_projectTabs_Click(object sender, EventArgs e)
+        private void ui_projectTabs_SelectedIndexChanged(object sender, EventArgs e)
         {
             currentTab = ui_projectTabs.SelectedTab.TabIndex;
             UpdateLevelOfDetail();
