@@ -32,7 +32,7 @@ namespace CurveEditor
         // 0 - project 1 tab (nli, bb, mid)
         // 1 - project 2 tab (parametric, spline)
         // 2 - project 3 tab (deboor)
-        private int[] curveMode = { 0, 3, 6 };   // 0 = NLI Form, 1 = BB Form, 2 = Midpoint, 3 = parametric, 4 = spline, 5 = offset (spline), 6 = deBoor
+        private int[] curveMode = { (int)curveState.NLI, (int)curveState.PA, (int)curveState.DB };   // 0 = NLI Form, 1 = BB Form, 2 = Midpoint, 3 = parametric, 4 = spline, 5 = offset (spline), 6 = deBoor
         private bool shellsOn = false;
         private bool showConnection = false;
         private float tValue = 0.5f;
@@ -107,9 +107,9 @@ namespace CurveEditor
         }
         private void ui_nliSwitch_CheckedChanged(object sender, EventArgs e)
         {
-            if (curveMode[0] != 0)
+            if (curveMode[0] != (int)curveState.NLI)
             {
-                curveMode[0] = 0;
+                curveMode[0] = (int)curveState.NLI;
                 ui_nliOptionsBox.Visible = true;
                 UpdateLevelOfDetail();
                 HandleNoticeLabel();
@@ -121,9 +121,9 @@ namespace CurveEditor
 
         private void ui_bbSwitch_CheckedChanged(object sender, EventArgs e)
         {
-            if (curveMode[0] != 1)
+            if (curveMode[0] != (int)curveState.BB)
             {
-                curveMode[0] = 1;
+                curveMode[0] = (int)curveState.BB;
                 ui_nliOptionsBox.Visible = false;
                 UpdateLevelOfDetail();
                 HandleNoticeLabel();
@@ -134,9 +134,9 @@ namespace CurveEditor
 
         private void ui_midpointSwitch_CheckedChanged(object sender, EventArgs e)
         {
-            if (curveMode[0] != 2)
+            if (curveMode[0] != (int)curveState.MP)
             {
-                curveMode[0] = 2;
+                curveMode[0] = (int)curveState.MP;
                 ui_nliOptionsBox.Visible = false;
                 UpdateLevelOfDetail();
                 HandleNoticeLabel();
@@ -147,9 +147,9 @@ namespace CurveEditor
 
         private void ui_parametricSwitch_CheckedChanged(object sender, EventArgs e)
         {
-            if (curveMode[1] != 3)
+            if (curveMode[1] != (int)curveState.PA)
             {
-                curveMode[1] = 3;
+                curveMode[1] = (int)curveState.PA;
                 ui_offsetOptionBox.Visible = false;
                 UpdateLevelOfDetail();
                 HandleNoticeLabel();
@@ -159,9 +159,9 @@ namespace CurveEditor
         }
         private void ui_splineSwitch_CheckedChanged(object sender, EventArgs e)
         {
-            if (curveMode[1] != 4)
+            if (curveMode[1] != (int)curveState.SP)
             {
-                curveMode[1] = 4;
+                curveMode[1] = (int)curveState.SP;
                 ui_offsetOptionBox.Visible = false;
                 UpdateLevelOfDetail();
                 HandleNoticeLabel();
@@ -171,9 +171,9 @@ namespace CurveEditor
         }
         private void ui_offsetSwitch_CheckedChanged(object sender, EventArgs e)
         {
-            if (curveMode[1] != 5)
+            if (curveMode[1] != (int)curveState.PO)
             {
-                curveMode[1] = 5;
+                curveMode[1] = (int)curveState.PO;
                 ui_offsetOptionBox.Visible = true;
                 UpdateLevelOfDetail();
                 HandleNoticeLabel();
@@ -344,10 +344,10 @@ namespace CurveEditor
                 }
 
                 // prevent adding too many points in bb-curve - poor numerical stability
-                if (currentTab == 0 && curveMode[0] == 1 && basePoints.Count > BB_POINT_CUTOFF) return;
+                if (currentTab == 0 && curveMode[0] == (int)curveState.BB && basePoints.Count > BB_POINT_CUTOFF) return;
 
                 // prevent adding too many points in polynomial - poor numerical stability
-                if (currentTab == 1 && curveMode[1] == 3 && basePoints.Count > PARAMETRIC_POINT_CUTOFF) return;
+                if (currentTab == 1 && curveMode[1] == (int)curveState.PA && basePoints.Count > PARAMETRIC_POINT_CUTOFF) return;
 
 
                 PointF point = new PointF(e.X,e.Y);
@@ -514,12 +514,12 @@ namespace CurveEditor
         {
             ui_noticeLabel.Text = "";
 
-            if (currentTab == 0 && curveMode[0] == 1 && basePoints.Count > BB_POINT_CUTOFF)
+            if (currentTab == 0 && curveMode[0] == (int)curveState.BB && basePoints.Count > BB_POINT_CUTOFF)
             {
                 ui_noticeLabel.Text = "No more points allowed!\n\nBB-form Curve calculation fails at around 30 points due to the limits of floating point values.\n\nPlease drag existing points or delete points with right-clicks.";
             }
 
-            if (currentTab == 1 && curveMode[1] == 3 && basePoints.Count > PARAMETRIC_POINT_CUTOFF)
+            if (currentTab == 1 && curveMode[1] == (int)curveState.PA && basePoints.Count > PARAMETRIC_POINT_CUTOFF)
             {
                 ui_noticeLabel.Text = "No more points allowed!\n\nParametric Polynomal Curves fails at around 35 points (and often lower) due to the limits of floating point values.\n\nPlease drag existing points or delete points with right-clicks.";
             }
