@@ -195,7 +195,7 @@ namespace CurveEditor
 
         private void ui_tValueSlider_Scroll(object sender, EventArgs e)
         {
-            tValue = (float)ui_tValueSlider.Value / 100f;
+            tValue = ui_tValueSlider.Value / 100f;
             ui_tValueLabel.Text = "t-Value = " + tValue.ToString();
 
             ui_drawarea.Invalidate(); // repaint from buffer
@@ -249,7 +249,7 @@ namespace CurveEditor
 
         private void ui_deBoorTValueSlider_Scroll(object sender, EventArgs e)
         {
-            tValueDeBoor = (float)ui_deBoorTValueSlider.Value / (float) currentDetail[2];
+            tValueDeBoor = (float)ui_deBoorTValueSlider.Value / currentDetail[2];
             ui_deBoorTValueLabel.Text = "t-Value = " + tValueDeBoor.ToString("0.##");
             HandleKnotSequence();
             ui_drawarea.Invalidate(); // repaint from buffer
@@ -287,21 +287,21 @@ namespace CurveEditor
 
         private void ui_levelOfDetailSliderP1_Scroll(object sender, EventArgs e)
         {
-            currentDetail[0] = (int)ui_levelOfDetailSliderP1.Value;
+            currentDetail[0] = ui_levelOfDetailSliderP1.Value;
             ui_levelOfDetailLabelP1.Text = "Level of Detail = " + currentDetail[0].ToString();
 
             ui_drawarea.Invalidate(); // repaint from buffer
         }
         private void ui_levelOfDetailSliderP2_Scroll(object sender, EventArgs e)
         {
-            currentDetail[1] = (int)ui_levelOfDetailSliderP2.Value;
+            currentDetail[1] = ui_levelOfDetailSliderP2.Value;
             ui_levelOfDetailLabelP2.Text = "Level of Detail = " + currentDetail[1].ToString();
             HandleOffsetOptions();
             ui_drawarea.Invalidate(); // repaint from buffer
         }
         private void ui_levelOfDetailSliderP3_Scroll(object sender, EventArgs e)
         {
-            currentDetail[2] = (int)ui_levelOfDetailSliderP3.Value;
+            currentDetail[2] = ui_levelOfDetailSliderP3.Value;
             ui_levelOfDetailLabelP3.Text = "Level of Detail = " + currentDetail[2].ToString();
             HandleKnotSequence();
             HandleDeBoorT();
@@ -578,8 +578,8 @@ namespace CurveEditor
                 ui_deBoorTValueSlider.Minimum = (int)(knotSequence[d] * currentDetail[2]);
                 ui_deBoorTValueSlider.Maximum = (int)(knotSequence[N - d] * currentDetail[2]) - 1;
                 ui_deBoorTValueSlider.TickFrequency = (ui_deBoorTValueSlider.Maximum - ui_deBoorTValueSlider.Minimum) / 10;
-                if (tValueDeBoor < (double)ui_deBoorTValueSlider.Minimum / (double)currentDetail[2]) tValueDeBoor = (double)ui_deBoorTValueSlider.Minimum / (double)currentDetail[2];
-                else if (tValueDeBoor > (double)ui_deBoorTValueSlider.Maximum / (double)currentDetail[2]) tValueDeBoor = (double)ui_deBoorTValueSlider.Maximum / (double)currentDetail[2];
+                if (tValueDeBoor < (double)ui_deBoorTValueSlider.Minimum / currentDetail[2]) tValueDeBoor = (double)ui_deBoorTValueSlider.Minimum / currentDetail[2];
+                else if (tValueDeBoor > (double)ui_deBoorTValueSlider.Maximum / currentDetail[2]) tValueDeBoor = (double)ui_deBoorTValueSlider.Maximum / currentDetail[2];
                 ui_deBoorTValueSlider.Value = (int)(tValueDeBoor * currentDetail[2]);
 
                 ui_deBoorTValueLabel.Enabled = true;
@@ -650,13 +650,12 @@ namespace CurveEditor
                     double currentMax = double.NegativeInfinity;
                     foreach (double newVal in tempkSequence)
                     {
-                        val = (double)newVal;
-                        if (val < currentMax)
+                        if (newVal < currentMax)
                         {
                             invalidOrder = true;
                             break;
                         }
-                        else currentMax = val;
+                        else currentMax = newVal;
                     }
                 }
 
@@ -668,8 +667,7 @@ namespace CurveEditor
                 {
                     foreach (double newVal in tempkSequence)
                     {
-                        double tempVal = (double)newVal;
-                        knotSequence.Add(tempVal);
+                        knotSequence.Add(newVal);
                     }
                     // fill in extra
                     if (knotSequence.Count <= N)
@@ -700,13 +698,11 @@ namespace CurveEditor
             {
                 if (i == knotSequence.Count - 1)
                 {
-                    double temp = (double)knotSequence[i];
-                    ui_noticeLabel.Text += temp.ToString("0.##") + "}";
+                    ui_noticeLabel.Text += knotSequence[i].ToString("0.##") + "}";
                 }
                 else
                 {
-                    double temp = (double)knotSequence[i];
-                    ui_noticeLabel.Text += temp.ToString("0.##") + ", ";
+                    ui_noticeLabel.Text += knotSequence[i].ToString("0.##") + ", ";
                 }
             }
         }
@@ -835,8 +831,8 @@ namespace CurveEditor
         {
             return new PointF()
             {
-                X = (float)((1 - t) * point1.X + t * point2.X),
-                Y = (float)((1 - t) * point1.Y + t * point2.Y)
+                X = (1 - t) * point1.X + t * point2.X,
+                Y = (1 - t) * point1.Y + t * point2.Y
             };
         }
 
@@ -860,8 +856,7 @@ namespace CurveEditor
                 y += multiplyer * basePoints[i].Y;
             }
 
-            PointF retPoint = new PointF(x, y);
-            return retPoint;
+            return new PointF(x, y);
         }
 
         private void FindOuterSet(List<PointF> shellList)
@@ -891,13 +886,13 @@ namespace CurveEditor
             FindPolynomialCoefficents(baseList, xCoefficients, yCoefficients);
 
             int totalPoints = (baseList.Count - 1) * currentDetail[1];
-            double tAdd = (double)(baseList.Count - 1) / (double)totalPoints;
+            double tAdd = (double)(baseList.Count - 1) / totalPoints;
 
             // finds the points that fit the parametric polynomial curve
             for (int i = 0; i <= totalPoints; i++)
             {
                 double t = i * tAdd;
-                double power = (double)1;
+                double power = 1;
 
                 double xPos = 0;
                 double yPos = 0;
@@ -926,14 +921,14 @@ namespace CurveEditor
             FindSplineCoefficients(baseList, xCoefficients, yCoefficients);
 
             int totalPoints = (baseList.Count - 1) * currentDetail[1];
-            double tAdd = (double)(baseList.Count - 1) / (double)totalPoints;
+            double tAdd = (double)(baseList.Count - 1) / totalPoints;
 
 
             // finds the points that fit the parametric polynomial curve
             for (int i = 0; i <= totalPoints; i++)
             {
                 double t = i * tAdd;
-                double power = (double)1;
+                double power = 1;
 
                 double xPos = 0;
                 double yPos = 0;
@@ -978,11 +973,9 @@ namespace CurveEditor
 
             // remove unnecessary coeffecients
             List<float> tempList = new List<float>();
-            float val;
-            foreach (double val_unknown in xCoefficients)
+            foreach (double coefficient in xCoefficients)
             {
-                val = (float)val_unknown;
-                tempList.Add(val);
+                tempList.Add((float)coefficient);
             }
             xCoefficients.Clear();
             int index = 0;
@@ -993,10 +986,9 @@ namespace CurveEditor
             }
 
             tempList.Clear();
-            foreach (double val_unknown in yCoefficients)
+            foreach (double coefficient in yCoefficients)
             {
-                val = (float)val_unknown;
-                tempList.Add(val);
+                tempList.Add((float)coefficient);
             }
             yCoefficients.Clear();
             index = 0;
@@ -1035,7 +1027,7 @@ namespace CurveEditor
             {
                 matFirst[i] = 0;
             }
-            matFirst[2] = (float)2;
+            matFirst[2] = 2;
             matrix[arraySize - 2] = matFirst;
 
             int P = (baseList.Count - 1);
@@ -1110,10 +1102,10 @@ namespace CurveEditor
                     double baseX = curveList[i].X;
                     double baseY = curveList[i].Y;
 
-                    PointF tempPtr = GetNextSplinePoint(i, curveList, baseList, xCoefficients, yCoefficients);
+                    PointF nextPoint = GetNextSplinePoint(i, curveList, baseList, xCoefficients, yCoefficients);
 
-                    double nextX = tempPtr.X;
-                    double nextY = tempPtr.Y;
+                    double nextX = nextPoint.X;
+                    double nextY = nextPoint.Y;
                     Vector2 forwardLine = new Vector2(nextX - baseX, nextY - baseY);
                     forwardLine.Normalize();
 
@@ -1130,9 +1122,9 @@ namespace CurveEditor
                         slopeNum += xCoefficients[j] * power;
                         slopeDen += yCoefficients[j] * power;
 
-                        if (j == 1) power = (float)2 * tForX;
-                        else if (j == 2) power = (float)3 * tForX * tForX;
-                        else power = (float)3 * SplineFunction(tForX, j - 2, 2, true);
+                        if (j == 1) power = 2 * tForX;
+                        else if (j == 2) power = 3 * tForX * tForX;
+                        else power = 3 * SplineFunction(tForX, j - 2, 2, true);
                     }
 
                     PointF curvePointForLines = new PointF((float)baseX, (float)baseY);
@@ -1201,12 +1193,12 @@ namespace CurveEditor
 
             // sketchy recalculation - otherwise it goes "out of bounds"
             int totalPoints = (baseList.Count - 1) * currentDetail[1];
-            double tAdd = (double)(baseList.Count - 1) / (double)totalPoints;
+            double tAdd = (double)(baseList.Count - 1) / totalPoints;
 
 
             // finds the points that fit the parametric polynomial curve
             double t = (location + 1) * tAdd;
-            double power = (double)1;
+            double power = 1;
 
             double xPos = 0;
             double yPos = 0;
@@ -1228,12 +1220,11 @@ namespace CurveEditor
 
             int loopStart = N - d;
             if (loopStart <= d) return;
-            int loopIndexAmt = loopStart - d;
             
             int loopQuantity = (int)Math.Round((knotSequence[N - d] - knotSequence[d]) * currentDetail[2]); // spans the knot domain, as the t slider does
             for (int i = 0; i < loopQuantity; i++)
             {
-                double t = knotSequence[d] + (double)i/(double)currentDetail[2];
+                double t = knotSequence[d] + (double)i/currentDetail[2];
                 curveList.Add(CalcDeBoorPoint(baseList, shellList, t)); 
             }
         }
